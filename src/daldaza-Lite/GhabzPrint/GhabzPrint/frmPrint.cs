@@ -3,6 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
+using System.Configuration;
 
 namespace GhabzPrint
 {
@@ -65,7 +66,7 @@ namespace GhabzPrint
             CancelButton = btnClose;
             timer2.Enabled = true;
         }
-        string Cnn = "Data Source=203.0.113.10;Initial Catalog=billing_db;User ID=billing_user;Password=YOUR_PASSWORD";
+        string Cnn = ConfigurationManager.ConnectionStrings["Cnn"].ConnectionString;
 
         private void timer2_Tick(object sender, EventArgs e)
         {
