@@ -143,7 +143,7 @@ namespace GhabzPrint
 
                     if (GhabelPardakhtKoll.Text.Length > 5)
                     {
-                        GhabelPardakhtKoll.Text = GhabelPardakhtKoll.Text.Substring(0, GhabelPardakhtKoll.Text.Length - 3) + "000";
+                        GhabelPardakhtKoll.Text = GhabelPardakhtKoll.Text.Substring(0, GhabelPardakhtKoll.Text.Length - 3) + "۰۰۰";
                     }
                     GhabelPardakhtKoll.Text = GhabelPardakhtKoll.Text +" ریال ";
                 }
