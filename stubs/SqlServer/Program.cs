@@ -147,26 +147,22 @@ namespace SqlServer
                     cmd.Parameters.AddRange(values.GetRange(2, values.Count - 2).ToArray());
                     using (SqliteDataReader rows = cmd.ExecuteReader())
                     {
-                        long count = rows.RecordsAffected;
-                        if (rows.FieldCount > 0)
-                        {
-                            count = 0;
-                            Results(rows, reply, ref count);
-                        }
-                        Done(reply, 0x10, count);
+                        Done(reply, 0x10, rows.FieldCount > 0 ? Results(rows, reply) : rows.RecordsAffected);
                     }
                 }
             }
-            catch (SqliteException e)
+            catch (Exception e)
             {
                 reply.BaseStream.SetLength(0);
+                reply.Seek(0, SeekOrigin.Begin);
                 Error(reply, e.Message);
             }
         }
 
         // COLMETADATA and ROW tokens: integers as bigint, reals as float, the rest as nvarchar
-        static void Results(SqliteDataReader rows, BinaryWriter reply, ref long count)
+        static long Results(SqliteDataReader rows, BinaryWriter reply)
         {
+            long count = 0;
             char[] kinds = new char[rows.FieldCount];
             reply.Write((byte)0x81);
             reply.Write((ushort)kinds.Length);
@@ -220,6 +216,7 @@ namespace SqlServer
                 }
                 count++;
             }
+            return count;
         }
 
         static void Done(BinaryWriter reply, ushort status, long count)
