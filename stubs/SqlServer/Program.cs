@@ -154,7 +154,6 @@ namespace SqlServer
             catch (Exception e)
             {
                 reply.BaseStream.SetLength(0);
-                reply.Seek(0, SeekOrigin.Begin);
                 Error(reply, e.Message);
             }
         }
