@@ -87,7 +87,7 @@ namespace GhabzPrint
             Con1.Open();
             SqlCommand Cmd1 = new SqlCommand("select * from ShrjAb WHERE (sjabId=@sjabId)", Con1);
             Cmd1.Parameters.AddWithValue("sjabId", xsjabIdGhabz);
-            int Res1 = Cmd1.ExecuteNonQuery();
+            Cmd1.ExecuteNonQuery();
             using (SqlDataReader Dr1 = Cmd1.ExecuteReader())
             {
                 if (Dr1.Read())
@@ -153,7 +153,7 @@ namespace GhabzPrint
             Con2.Open();
             SqlCommand Cmd2 = new SqlCommand("select * from ShrStng ", Con2);
             Cmd2.Parameters.AddWithValue("sjsrIdMosh", xsrjIdMosh);
-            int Res2 = Cmd2.ExecuteNonQuery();
+            Cmd2.ExecuteNonQuery();
             using (SqlDataReader Dr2 = Cmd2.ExecuteReader())
             {
                 if (Dr2.Read())
@@ -171,7 +171,7 @@ namespace GhabzPrint
             Con3.Open();
             SqlCommand Cmd3 = new SqlCommand("select * from ShrjSr WHERE (sjsrIdMosh=@sjsrIdMosh) ORDER BY sjsrDate DESC", Con3);
             Cmd3.Parameters.AddWithValue("sjsrIdMosh", xsrjIdMosh);
-            int Res3 = Cmd3.ExecuteNonQuery();
+            Cmd3.ExecuteNonQuery();
             using (SqlDataReader Dr3 = Cmd3.ExecuteReader())
             {
                 if (Dr3.Read())
