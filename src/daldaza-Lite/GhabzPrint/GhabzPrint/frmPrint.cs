@@ -73,27 +73,20 @@ namespace GhabzPrint
             timer2.Enabled = false;
             string xErr = "";
             string xsrjIdMosh = "";
-            string xsjabIdGhabz = "";
-            string xsjabDoreh = "";
             decimal xHamMall=0;
 
 
 
-            //using sjabIdGhabz
-
-            xsjabIdGhabz = xIdGhabz;
-
             SqlConnection Con1 = new SqlConnection(Cnn);
             Con1.Open();
             SqlCommand Cmd1 = new SqlCommand("select * from ShrjAb WHERE (sjabId=@sjabId)", Con1);
-            Cmd1.Parameters.AddWithValue("sjabId", xsjabIdGhabz);
+            Cmd1.Parameters.AddWithValue("sjabId", xIdGhabz);
             Cmd1.ExecuteNonQuery();
             using (SqlDataReader Dr1 = Cmd1.ExecuteReader())
             {
                 if (Dr1.Read())
                 {
                     xsrjIdMosh = Dr1["sjabIdMosh"].ToString();
-                    xsjabDoreh = Dr1["sjabDoreh"].ToString();
 
                     switch (Dr1["sjabDoreh"].ToString())
                     {
