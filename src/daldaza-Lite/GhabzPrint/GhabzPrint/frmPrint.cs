@@ -214,9 +214,9 @@ namespace GhabzPrint
         private string FilterNumber(string input)
         {
 
-            string[] wire ={ "۰", "۱", "۲", "۳", "۴", "۵", "۶", "۷", "۸", "۹" };
-            for (int i = 0; i < wire.Length; i++)
-                input = input.Replace(i.ToString(), wire[i]);
+            string[] persianDigits ={ "۰", "۱", "۲", "۳", "۴", "۵", "۶", "۷", "۸", "۹" };
+            for (int i = 0; i < persianDigits.Length; i++)
+                input = input.Replace(i.ToString(), persianDigits[i]);
             return input;
         }
 
